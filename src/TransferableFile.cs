@@ -1,0 +1,6 @@
+namespace MyLibrary.Models {
+    public class TransferableFile {
+        public string Name;
+        public byte[] Content;
+    }
+}
